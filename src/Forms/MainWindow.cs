@@ -638,9 +638,6 @@ namespace Reco3.Forms {
 					this.comboTimeInterval.SelectedItem = item;
 				}
 			}
-			// IntervalValue is not an item in the combo box, so this assignment finds no match.
-			// The selection set in the loop above is the one that should remain.
-			this.comboTimeInterval.SelectedItem = timeSettings.IntervalValue;
 			// A date range with no interval is not kept. ControlComboTimeInterval replaces None
 			// with Min5.
 			ControlComboTimeInterval();

@@ -14,9 +14,9 @@ namespace Reco3.Global
 
 		public static readonly string HOMEPAGE_URL = "http://www.vendor-site.example/";
 		/// <summary>
-		/// HOMEPAGE_URL already ends in a slash, so this yields a double slash before "software".
+		/// HOMEPAGE_URL already ends in a slash, so the page name follows it directly.
 		/// </summary>
-		public static readonly string HELP_URL = HOMEPAGE_URL + "/software/index.html";
+		public static readonly string HELP_URL = HOMEPAGE_URL + "software/index.html";
 
 		private static readonly string CONFIG_DIR_NAME = "config";
 		/// <summary>

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Reco3.Model;
 using Reco3.Model.impl;
+using Reco3.Model.enums;
 using Reco3.Global;
 using Reco3.CustomContorol;
 
@@ -66,8 +67,6 @@ namespace Reco3.Manager.impl
 
         public decimal ConvertTime(object str, int rowIndex)
         {
-            if (rowIndex == 0) return 0;
-
             string[] tarr = ((string)str).Split(':');
 
             int hour;

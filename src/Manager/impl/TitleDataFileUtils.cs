@@ -2,7 +2,9 @@ using System;
 using System.Text;
 using System.IO;
 using System.Collections.Generic;
+using System.Globalization;
 using Reco3.Global;
+using Reco3.Model.impl;
 
 namespace Reco3.Manager.impl
 {
@@ -52,6 +54,41 @@ namespace Reco3.Manager.impl
         {
             Encoding encode = Encoding.GetEncoding("SHIFT-JIS");
             return encode;
+        }
+
+        /// <summary>
+        /// 1件の記録をその日のファイルの最後に書き足す
+        /// </summary>
+        public static void Append(string title, DateTime date)
+        {
+            string line = string.Format(STORE_DATE_FORMAT, date) + "\t" + title + SEPARATOR;
+            File.AppendAllText(CreateFilePath(date), line, GetEncoding());
+        }
+
+        /// <summary>
+        /// その日のファイルの記録を記録順に読む。ファイルがなければ記録のない日。
+        /// </summary>
+        public static IList<RecordedTitle> Load(DateTime date)
+        {
+            List<RecordedTitle> list = new List<RecordedTitle>();
+            string path = CreateFilePath(date);
+            if (!File.Exists(path))
+            {
+                return list;
+            }
+            foreach (string line in File.ReadAllLines(path, GetEncoding()))
+            {
+                // 日時、タブ、タイトル。形の合わない行は読み飛ばす
+                int tab = line.IndexOf('\t');
+                DateTime time;
+                if (tab < 0 || !DateTime.TryParseExact(line.Substring(0, tab), LOAD_DATE_FORMAT,
+                        CultureInfo.InvariantCulture, DateTimeStyles.None, out time))
+                {
+                    continue;
+                }
+                list.Add(new RecordedTitle(line.Substring(tab + 1), time));
+            }
+            return list;
         }
 
 

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Reco3.Global;
-using Reco3.Global.ApplicationSettings;
-using Reco3.Model.dto;
 using Reco3.Model;
 using Reco3.Model.impl;
 using Reco3.Manager.impl;
@@ -96,7 +94,7 @@ namespace Reco3.Model.impl {
         }
 
         private string GetColumnValue(long count) {
-            if (statsViewType == Model.enums.StatsViewType.HH_MM) {
+            if (statsViewType == Model.enums.StatsViewType.Time) {
                 return DateTimeUtils.GetHHMMPadLeft(DateTimeUtils.GetSeconds(count));
             } else {
                 // A percentage of total, e.g. 90 of 3600 gives 2.5; with total 0 the division
@@ -130,14 +128,14 @@ namespace Reco3.Model.impl {
 
             object[] values = cellValues.ToArray();
             row.CreateCells(template, values);
+            paintRow(row, titleNotOnDesk, titleOther);
             return row;
 
         }
 
         /// <summary>
-        /// Cell indexes assume four leading cells, NotOnDesk at 4, filters from 5 and Other after
-        /// them; CreateRow builds no NotOnDesk cell, so these indexes sit one past the cells
-        /// CreateRow builds.
+        /// Cell indexes follow CreateRow's layout: four leading cells, filters from 4 and Other
+        /// after them. NotOnDesk is ranked with the others but has no cell to paint.
         /// </summary>
         private void paintRow(DataGridViewRow row, string titleNotOnDesk, string titleOther) {
 
@@ -150,18 +148,15 @@ namespace Reco3.Model.impl {
             list.Add(new KeyAndCount(titleNotOnDesk, this.notOnDesk));
 
             RankedNameList rnam = new RankedNameList(list);
-            if (rnam.GetRank(titleNotOnDesk)!=0) {
-                row.Cells[4].Style.BackColor = rnam.GetRankColor(titleNotOnDesk);
-            }
             for (int i = 0; i < this.CountAndFilterList.CountAndFilters.Count; i++) {
 
                 Filter filter = this.CountAndFilterList.CountAndFilters[i].Filter;
                 if (rnam.GetRank(filter.Name) != 0) {
-                    row.Cells[5 + i].Style.BackColor = rnam.GetRankColor(filter.Name);
+                    row.Cells[4 + i].Style.BackColor = rnam.GetRankColor(filter.Name);
                 }
             }
             if (rnam.GetRank(titleOther) != 0) {
-                row.Cells[5 + this.CountAndFilterList.CountAndFilters.Count].Style.BackColor = rnam.GetRankColor(titleOther);
+                row.Cells[4 + this.CountAndFilterList.CountAndFilters.Count].Style.BackColor = rnam.GetRankColor(titleOther);
             }
         }
 

@@ -71,6 +71,9 @@ namespace Reco3.Manager.Summarizer.Impl
                 list.Add(titleSummarizedData);
             }
 
+            //時間の長い順に並べる
+            list.Sort(new TitleDataTimeComparer());
+
             dic.Clear();
             dic = new CountableDictionary();
 
@@ -124,7 +127,7 @@ namespace Reco3.Manager.Summarizer.Impl
                 }
 
                 //フィルタ外を使用しない
-                if (titleSummarizerSetting.FilterUseMode == FilterUseMode.NoUse)
+                if (titleSummarizerSetting.FilterUseMode == FilterUseMode.OnlyFilter)
                 {
 
                     //離席を集計する場合
