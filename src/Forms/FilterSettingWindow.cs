@@ -898,10 +898,9 @@ namespace Reco3.Forms
 
 			//修正、追加で重複数に対する判定を変える
 			int resultCount = 1;
-			// In edit mode the filter being edited is still in the list under its old name, so one
-			// match is itself; only a second match counts as a duplicate. Renaming a filter to
-			// another filter's name gives one match and passes this check.
-			if (isEditMode) { resultCount = 2; }
+			// In edit mode the filter being edited is still in the list under its old name, so when
+			// that name is kept one match is itself and only a second match counts as a duplicate.
+			if (isEditMode && name.Equals(listFilter.SelectedItem.ToString())) { resultCount = 2; }
 			if (count >= resultCount)
 			{
 				//すでに重複している
