@@ -45,8 +45,7 @@ namespace Reco3.Manager.Summarizer.Impl
             string average = DateTimeUtils.GetHHMMPadLeft(0);
             if (days.Count > 0)
             {
-                DateRange range = new DateRange(days[0], days[days.Count - 1]);
-                period = string.Format("{0:yyyy/MM/dd} ～ {1:yyyy/MM/dd}", range.From, range.To);
+                period = string.Format("{0:yyyy/MM/dd} ～ {1:yyyy/MM/dd}", days[0], days[days.Count - 1]);
                 average = DateTimeUtils.GetHHMMPadLeft(DateTimeUtils.GetSeconds(count) / days.Count);
             }
 
