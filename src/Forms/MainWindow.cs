@@ -61,7 +61,6 @@ namespace Reco3.Forms {
 			// The status bar controller is given its label and progress bar before FactoryManager
 			// is built, so anything the factory reports already has somewhere to go.
 			InitializeComponent();
-			pictureStop.Visible = false;
 			Reco3.Global.StatusBarController.ProgressBar = statusProgressBar;
 			Reco3.Global.StatusBarController.StatusLabel = statusLabel;
 			Reco3.Global.StatusBarController.ClearLabel();
