@@ -46,6 +46,12 @@ namespace Reco3.Tests
             Directory.Delete(DataDir, true);
         }
 
+        /// <summary> The control of a window by its designer name. </summary>
+        protected static T Find<T>(Form window, string name) where T : Control
+        {
+            return (T)window.Controls.Find(name, true).Single();
+        }
+
         /// <summary> Writes one day file: each entry is "HH:mm title", one minute each. </summary>
         protected static void WriteDay(DateTime day, params string[] entries)
         {
