@@ -38,6 +38,11 @@ namespace Reco3.CustomContorol
         private bool needsRecalc = true;
 
         /// <summary>
+        /// 行や値の変化を受け取っているDataGridView
+        /// </summary>
+        private DataGridView watchedGridView;
+
+        /// <summary>
         /// DataGridViewBarGraphColumnクラスのインスタンスを初期化します。
         /// </summary>
         public DataGridViewBarGraphColumn()
@@ -107,21 +112,52 @@ namespace Reco3.CustomContorol
             ///再計算が必要な場合は最大値を計算する。
             if (needsRecalc)
             {
-                //並べ替えによる状態変更に対応するために列の位置を記録する。
-                int colIndex = this.DisplayIndex;
+                //セルは列の並べ替え(DisplayIndex)に関係なく、列のIndexで取り出す。
+                int colIndex = this.Index;
+                this.maxValue = 0;
 
                 //列内の index 番目にあるセルの値で最大値の値を更新。
                 for (int i = 0; i < this.DataGridView.Rows.Count; i++)
                 {
                     DataGridViewRow row = this.DataGridView.Rows[i];
 
-                    this.maxValue = Math.Max(Convert.ToDecimal(this.maxValue), Convert.ToDecimal(row.Cells[colIndex].Value));
+                    this.maxValue = Math.Max(Convert.ToDecimal(this.maxValue), this.getColumnValue(row.Cells[colIndex].Value, i));
 
                 }
 
                 this.needsRecalc = false;
             }
 
+        }
+
+        /// <summary>
+        /// 列が置かれたDataGridViewの行や値が変わったら、最大値を再計算させる。
+        /// </summary>
+        protected override void OnDataGridViewChanged()
+        {
+            base.OnDataGridViewChanged();
+            if (this.watchedGridView != null)
+            {
+                this.watchedGridView.RowsAdded -= this.GridDataChanged;
+                this.watchedGridView.RowsRemoved -= this.GridDataChanged;
+                this.watchedGridView.CellValueChanged -= this.GridDataChanged;
+            }
+            this.watchedGridView = this.DataGridView;
+            if (this.watchedGridView != null)
+            {
+                this.watchedGridView.RowsAdded += this.GridDataChanged;
+                this.watchedGridView.RowsRemoved += this.GridDataChanged;
+                this.watchedGridView.CellValueChanged += this.GridDataChanged;
+            }
+            this.needsRecalc = true;
+        }
+
+        /// <summary>
+        /// 最大値の再計算が必要な状態にする
+        /// </summary>
+        private void GridDataChanged(object sender, EventArgs e)
+        {
+            this.needsRecalc = true;
         }
 
     }

@@ -1285,7 +1285,7 @@ namespace Reco3.Forms
 				// The last item is the label string that opens the colour dialog; all other items
 				// are Color values.
 				e.Graphics.DrawString(comboFilterColor.Items[e.Index].ToString()
-									  , this.Font, new SolidBrush(Color.Black), e.Bounds.X, e.Bounds.Y);
+									  , this.Font, Brushes.Black, e.Bounds.X, e.Bounds.Y);
 			}
 
 		}

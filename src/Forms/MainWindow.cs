@@ -339,25 +339,27 @@ namespace Reco3.Forms {
 				// not cancel this one.
 				ApplicationLock.Stop = false;
 				// The grid stays hidden while the controller fills it and is shown again only
-				// after the draw returns.
+				// after the draw ends, even when it throws.
 				gridTitle.Visible = false;
 				pictureStop.Image = Reco3.Properties.Resources.button_stop_orange_off;
 
-				// 描画する
-				IGridController controller = factoryManager.GetCurrentFactory().GetGridController();
-				controller.UpdateGrid();
-
-				// The simple filter text is cleared after every reload. Otherwise
-				// gridTitle_RowsAdded would go on filtering rows against a keyword that the new
+				// The simple filter text is cleared before every reload. Otherwise
+				// gridTitle_RowsAdded would filter the new rows against a keyword that the new
 				// result was never built for.
 				textSimpleFilter.Text="";
 
-				// グリッドを再表示する
-				gridTitle.Visible = true;
-				pictureStop.Image = Reco3.Properties.Resources.button_stop_grey;
+				// 描画する
+				try {
+					IGridController controller = factoryManager.GetCurrentFactory().GetGridController();
+					controller.UpdateGrid();
+				} finally {
+					// グリッドを再表示する
+					gridTitle.Visible = true;
+					pictureStop.Image = Reco3.Properties.Resources.button_stop_grey;
 
-				// 表示ロックを解除
-				ApplicationLock.OnLoad = false;
+					// 表示ロックを解除
+					ApplicationLock.OnLoad = false;
+				}
 			}
 		}
 
@@ -880,7 +882,13 @@ namespace Reco3.Forms {
 									System.Windows.Forms.CheckBox useNotOnDesk) {
 			// 更新前に後始末しとく。
 			filterPanel.Visible = false;
+			System.Windows.Forms.Control[] oldLabels = new System.Windows.Forms.Control[filterPanel.Controls.Count];
+			filterPanel.Controls.CopyTo(oldLabels, 0);
 			filterPanel.Controls.Clear();
+			foreach (System.Windows.Forms.Control oldLabel in oldLabels) {
+				toolTipMain.SetToolTip(oldLabel, null);
+				oldLabel.Dispose();
+			}
 			
 			// フィルターが登録されていなければ「登録されていない」と表示して終了
 			if (ApplicationSettings.FilterSettins.Filters.Count == 0) {

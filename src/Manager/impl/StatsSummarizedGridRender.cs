@@ -179,6 +179,7 @@ namespace Reco3.Manager.impl
                 column.HeaderText = SubstringTitle(filter.Name);
                 column.ToolTipText = filter.Name;
                 column.Name = "ColumnFilter" + filterListItemCount;
+                filterListItemCount++;
                 column.Width = width;
                 column.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
                 column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;

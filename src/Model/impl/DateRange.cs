@@ -55,8 +55,8 @@ namespace Reco3.Model.impl
             // 最初の日はfromから24時まで。
             long c1 = 24 - from.Hour;
 
-            // 2日目から最終日の前日までは1日24時間。
-            long c2 = (SpanDaysCount() - 1) * 24;
+            // 2日目から最終日の前日までは1日24時間。日数は時刻でなく暦日で数える。
+            long c2 = ((to.Date - from.Date).Days - 1) * 24;
 
             // 最終日は0時からto
             long c3 = to.Hour;
