@@ -87,7 +87,6 @@ namespace Reco3.Model.impl {
                 } else if (tsData.Title.Equals(ApplicationSettings.GeneralSettings.RecordSettings.TitleOther)) {
                     this.other = tsData.Count;
                 } else {
-                    Filter filter = tsData.Filter;
                     this.countAndFilterList.SetFilterCount(tsData.Count, tsData.Filter);
                 }
             }
@@ -147,16 +146,16 @@ namespace Reco3.Model.impl {
             list.Add(new KeyAndCount(titleOther, this.other));
             list.Add(new KeyAndCount(titleNotOnDesk, this.notOnDesk));
 
-            RankedNameList rnam = new RankedNameList(list);
+            RankedNameList rankedNames = new RankedNameList(list);
             for (int i = 0; i < this.CountAndFilterList.CountAndFilters.Count; i++) {
 
                 Filter filter = this.CountAndFilterList.CountAndFilters[i].Filter;
-                if (rnam.GetRank(filter.Name) != 0) {
-                    row.Cells[4 + i].Style.BackColor = rnam.GetRankColor(filter.Name);
+                if (rankedNames.GetRank(filter.Name) != 0) {
+                    row.Cells[4 + i].Style.BackColor = rankedNames.GetRankColor(filter.Name);
                 }
             }
-            if (rnam.GetRank(titleOther) != 0) {
-                row.Cells[4 + this.CountAndFilterList.CountAndFilters.Count].Style.BackColor = rnam.GetRankColor(titleOther);
+            if (rankedNames.GetRank(titleOther) != 0) {
+                row.Cells[4 + this.CountAndFilterList.CountAndFilters.Count].Style.BackColor = rankedNames.GetRankColor(titleOther);
             }
         }
 
