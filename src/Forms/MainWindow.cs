@@ -1703,7 +1703,6 @@ namespace Reco3.Forms {
 			// poll Stop; this handler does nothing else.
 			if (ApplicationLock.OnLoad) {
 				ApplicationLock.Stop = true;
-				ApplicationLock.Stop = true;
 			}
 		}
 
