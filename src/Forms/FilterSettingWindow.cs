@@ -826,7 +826,7 @@ namespace Reco3.Forms
 					// Convert.ToInt16 throws on blank, non-numeric or out-of-Int16 text, and the
 					// range check then keeps 1..1440 minutes, that is at most one day. Each
 					// failure goes to the same message.
-					limitMinutes = (int)Convert.ToInt16(minutesText);
+					limitMinutes = Convert.ToInt16(minutesText);
 					if (limitMinutes < 1 || 1440 < limitMinutes)
 					{
 						throw new Exception(); //とりあえずcatchに飛ばす
@@ -1270,7 +1270,6 @@ namespace Reco3.Forms
 			if (item is Color)
 			{
 				using (SolidBrush newBrush = new SolidBrush((Color)item))
-				using (SolidBrush foreColor = new SolidBrush(e.ForeColor))
 				{
 
 					//テキストの左スペースを余計にとり(0 + 2)表示位置の場所(Left)ずらす。
