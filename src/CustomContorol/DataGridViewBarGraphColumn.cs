@@ -121,7 +121,7 @@ namespace Reco3.CustomContorol
                 {
                     DataGridViewRow row = this.DataGridView.Rows[i];
 
-                    this.maxValue = Math.Max(Convert.ToDecimal(this.maxValue), this.getColumnValue(row.Cells[colIndex].Value, i));
+                    this.maxValue = Math.Max(this.maxValue, this.getColumnValue(row.Cells[colIndex].Value, i));
 
                 }
 
