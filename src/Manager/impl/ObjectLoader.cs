@@ -13,16 +13,12 @@ namespace Reco3.Manager.impl
 
 		public object Load(string path)
 		{
-			object obj;
-
 			using (FileStream stream = new FileStream(path, FileMode.Open, FileAccess.Read))
 			{
 
 				BinaryFormatter formatter = new BinaryFormatter();
 
-				obj = formatter.Deserialize(stream);
-
-				return obj;
+				return formatter.Deserialize(stream);
 
 			}
 		}
