@@ -44,7 +44,7 @@ namespace Reco3.Global
 
 		static public void LoadViewSettings()
 		{
-			viewSettings = (ViewSettings)Load(new ViewSettings().GetType(), "view");
+			viewSettings = (ViewSettings)Load(typeof(ViewSettings), "view");
 		}
 		static public void StoreViewSettings()
 		{
@@ -53,7 +53,7 @@ namespace Reco3.Global
 
 		static public void LoadGeneralSettings()
 		{
-			generalSettings = (GeneralSettings)Load(new GeneralSettings().GetType(), "general");
+			generalSettings = (GeneralSettings)Load(typeof(GeneralSettings), "general");
 		}
 		static public void StoreGeneralSettings()
 		{
@@ -62,7 +62,7 @@ namespace Reco3.Global
 
 		static public void LoadFilterSettings()
 		{
-			filterSettings = (FilterSettings)Load(new FilterSettings().GetType(), "filter");
+			filterSettings = (FilterSettings)Load(typeof(FilterSettings), "filter");
 		}
 
 		static public void StoreFilterSettings()
