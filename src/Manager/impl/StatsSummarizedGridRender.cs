@@ -83,9 +83,7 @@ namespace Reco3.Manager.impl
                 minutes = int.Parse(tarr[0]);
             }
 
-            decimal outcome = hour * 60 + minutes;
-
-            return outcome;
+            return hour * 60 + minutes;
         }
 
         public decimal ConvertPercent(object str, int rowIndex)
@@ -125,45 +123,45 @@ namespace Reco3.Manager.impl
 
             IList<DataGridViewColumn> gridList = new List<DataGridViewColumn>();
 
-            DataGridViewTextBoxColumn column1 = new DataGridViewTextBoxColumn();
-            DataGridViewTextBoxColumn column2 = new DataGridViewTextBoxColumn();
-            DataGridViewTextBoxColumn column3 = new DataGridViewTextBoxColumn();
-            DataGridViewTextBoxColumn column4 = new DataGridViewTextBoxColumn();
+            DataGridViewTextBoxColumn columnDate = new DataGridViewTextBoxColumn();
+            DataGridViewTextBoxColumn columnStart = new DataGridViewTextBoxColumn();
+            DataGridViewTextBoxColumn columnEnd = new DataGridViewTextBoxColumn();
+            DataGridViewTextBoxColumn columnTotal = new DataGridViewTextBoxColumn();
 
-            DataGridViewBarGraphColumn column5 = new DataGridViewBarGraphColumn();
-            column5.MaxType = DataGridViewBarGraphColumn.BarMaxType.Constraint;
-            column5.MaxValue = maxWidth;
-            column5.GetColumnValue = getColumnValue;
-            column5.AppendString = appendString;
+            DataGridViewBarGraphColumn columnOther = new DataGridViewBarGraphColumn();
+            columnOther.MaxType = DataGridViewBarGraphColumn.BarMaxType.Constraint;
+            columnOther.MaxValue = maxWidth;
+            columnOther.GetColumnValue = getColumnValue;
+            columnOther.AppendString = appendString;
 
-            column1.HeaderText = "日付";
-            column1.Name = "Column1";
-            column1.Width = 100;
-            column1.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
-            column1.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-            column1.Frozen = true;
-            gridList.Add(column1);
+            columnDate.HeaderText = "日付";
+            columnDate.Name = "Column1";
+            columnDate.Width = 100;
+            columnDate.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            columnDate.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            columnDate.Frozen = true;
+            gridList.Add(columnDate);
 
-            column2.HeaderText = "開始";
-            column2.Name = "Column2";
-            column2.Width = width;
-            column2.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
-            column2.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-            gridList.Add(column2);
+            columnStart.HeaderText = "開始";
+            columnStart.Name = "Column2";
+            columnStart.Width = width;
+            columnStart.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            columnStart.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            gridList.Add(columnStart);
 
-            column3.HeaderText = "終了";
-            column3.Name = "Column3";
-            column3.Width = width;
-            column3.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
-            column3.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-            gridList.Add(column3);
+            columnEnd.HeaderText = "終了";
+            columnEnd.Name = "Column3";
+            columnEnd.Width = width;
+            columnEnd.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            columnEnd.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            gridList.Add(columnEnd);
 
-            column4.HeaderText = "合計";
-            column4.Name = "Column4";
-            column4.Width = width;
-            column4.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
-            column4.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-            gridList.Add(column4);
+            columnTotal.HeaderText = "合計";
+            columnTotal.Name = "Column4";
+            columnTotal.Width = width;
+            columnTotal.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            columnTotal.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            gridList.Add(columnTotal);
 
             IList<Filter> filterList = filterManager.GetFilterList();
             int filterListItemCount = 0;
@@ -187,12 +185,12 @@ namespace Reco3.Manager.impl
                 gridList.Add(column);
             }
 
-            column5.HeaderText = ApplicationSettings.GeneralSettings.RecordSettings.TitleOther;
-            column5.Name = "Column6";
-            column5.Width = width;
-            column5.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
-            column5.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-            gridList.Add(column5);
+            columnOther.HeaderText = ApplicationSettings.GeneralSettings.RecordSettings.TitleOther;
+            columnOther.Name = "Column6";
+            columnOther.Width = width;
+            columnOther.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            columnOther.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            gridList.Add(columnOther);
 
             DataGridViewColumn[] grids = new DataGridViewColumn[gridList.Count];
             for (int i = 0; i < gridList.Count; i++) grids[i] = gridList[i];
@@ -212,9 +210,7 @@ namespace Reco3.Manager.impl
 
             foreach (char c in str.ToCharArray())
             {
-                int cint = (int)c;
-
-                if (cint > 300)
+                if (c > 300)
                 {
                     width += 2;
                 }
